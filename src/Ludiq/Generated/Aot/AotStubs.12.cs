@@ -2,7 +2,6 @@ namespace Ludiq.Generated.Aot
 {
 	using Ludiq;
 	using System;
-	using Unity.Jobs;
 	using UnityEngine;
 	using UnityEngine.Scripting;
 

@@ -1,17 +1,11 @@
 using UnityEngine;
 using UnityEngine.Scripting;
-using UnityEngine.TextCore;
-using UnityEngine.TextCore.LowLevel;
 using UnityEngine.EventSystems;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 
-using UnityEngine.Animations;
-using UnityEngine.ParticleSystemJobs;
 using System;
 
 
-using UnityEngine.Timeline;
 
 
 namespace Ludiq.Generated.Aot

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Ludiq;
-using Unity;
 using UnityEngine;
 
 namespace Ludiq.Generated.Aot

@@ -11,7 +11,6 @@
 using UnityEngine;
 using System;
 using Ludiq;
-using Bolt;
 using UnityEngine.UI;
 using UnityEngine.Scripting;
 using UnityEngine.EventSystems;

@@ -1,7 +1,6 @@
 namespace Ludiq.Generated.Aot
 {
 	using UnityEngine;
-	using Bolt;
 	using Ludiq;
 	using System;
 	using Ludiq.Generated;

@@ -12,8 +12,7 @@ namespace Ludiq.Generated.Aot
 	/// compiler emits native code and the linker keeps it, letting the visual scripting runtime
 	/// reach it by reflection.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		#region Methods
 		
