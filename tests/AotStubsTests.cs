@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -21,6 +22,19 @@ namespace Tests
                 Assert.True(stub.IsDefined(typeof(PreserveAttribute), false), stub.Name);
                 RuntimeHelpers.PrepareMethod(stub.MethodHandle);
             });
+        }
+
+        [Fact]
+        public void TheVectorTwoNegationStubCallsTheOperatorItself()
+        {
+            var stub = typeof(AotStubs).GetMethod(nameof(AotStubs.UnityEngine_Vector2_op_UnaryNegation));
+            var il = stub.GetMethodBody().GetILAsByteArray();
+            // 0x28 is the call opcode; a member reference token (table 0x0A) names a method of another assembly.
+            var called = Enumerable.Range(0, il.Length - 4)
+                .Where(i => il[i] == 0x28 && il[i + 4] == 0x0A)
+                .Select(i => stub.Module.ResolveMethod(BitConverter.ToInt32(il, i + 1)));
+
+            Assert.Contains(called, method => method.DeclaringType == typeof(UnityEngine.Vector2) && method.Name == "op_UnaryNegation");
         }
     }
 }

@@ -544,11 +544,10 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Vector2 temp_0 = new UnityEngine.Vector2();
 			UnityEngine.Vector2 temp_1 = temp_0;
-			// Unlike the other operator stubs, negation is referenced only through the invoker,
-			// with no direct use.
-			var temp_2 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
-			temp_2.Invoke(null, temp_1);
-			temp_2.Invoke(null/*No arguments*/);
+			var temp_2 = -temp_1;
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			temp_3.Invoke(null, temp_1);
+			temp_3.Invoke(null/*No arguments*/);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
