@@ -33,15 +33,15 @@ namespace Ludiq.Generated.Aot
 			// UnityEngine.Object rather than the derived type. That closed generic type is what
 			// gets compiled ahead of time. The null MethodInfo is harmless because this line never
 			// executes.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			// The arguments are cast to the derived type and then passed as UnityEngine.Object.
-			// This mirrors a script that holds the derived type and calls the base-class operator.
-			globalInvoker0.Invoke(null, (UnityEngine.EventSystems.StandaloneInputModule)a, (UnityEngine.EventSystems.StandaloneInputModule)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			// The arguments keep the derived type and are passed as UnityEngine.Object, as a
+			// script that holds the derived type calls the base-class operator.
+			invoker.Invoke(null, a, b);
 
 			// This call has a different argument list from the one above, so it binds to a
 			// different Invoke member. Both members get code generated for this generic
 			// instantiation.
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -57,10 +57,10 @@ namespace Ludiq.Generated.Aot
 			// type declares none of its own in the shown code.
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.EventSystems.UIBehaviour)a, (UnityEngine.EventSystems.UIBehaviour)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -77,10 +77,10 @@ namespace Ludiq.Generated.Aot
 
 			// This invoker takes one argument, because the conversion operator takes one object
 			// and returns bool.
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.EventSystems.UIBehaviour)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -90,15 +90,15 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.EventSystems.UIBehaviour b = default(UnityEngine.EventSystems.UIBehaviour);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.EventSystems.UIBehaviour)a, (UnityEngine.EventSystems.UIBehaviour)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
 		/// The RenderPassAttachment stubs repeat the equality, truth-check and inequality pattern.
-		/// Each type needs its own methods, because the casts name that type.
+		/// Each type needs its own methods, because the locals name that type.
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Experimental_Rendering_RenderPassAttachment_op_Equality()
@@ -107,10 +107,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Experimental.Rendering.RenderPassAttachment b = default(UnityEngine.Experimental.Rendering.RenderPassAttachment);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Experimental.Rendering.RenderPassAttachment)a, (UnityEngine.Experimental.Rendering.RenderPassAttachment)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -119,10 +119,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Experimental.Rendering.RenderPassAttachment a = default(UnityEngine.Experimental.Rendering.RenderPassAttachment);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Experimental.Rendering.RenderPassAttachment)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -132,10 +132,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Experimental.Rendering.RenderPassAttachment b = default(UnityEngine.Experimental.Rendering.RenderPassAttachment);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Experimental.Rendering.RenderPassAttachment)a, (UnityEngine.Experimental.Rendering.RenderPassAttachment)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -149,10 +149,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Experimental.Rendering.RenderPipelineAsset b = default(UnityEngine.Experimental.Rendering.RenderPipelineAsset);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Experimental.Rendering.RenderPipelineAsset)a, (UnityEngine.Experimental.Rendering.RenderPipelineAsset)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -161,10 +161,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Experimental.Rendering.RenderPipelineAsset a = default(UnityEngine.Experimental.Rendering.RenderPipelineAsset);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Experimental.Rendering.RenderPipelineAsset)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -174,10 +174,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Experimental.Rendering.RenderPipelineAsset b = default(UnityEngine.Experimental.Rendering.RenderPipelineAsset);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Experimental.Rendering.RenderPipelineAsset)a, (UnityEngine.Experimental.Rendering.RenderPipelineAsset)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -191,10 +191,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Experimental.UIElements.VisualTreeAsset b = default(UnityEngine.Experimental.UIElements.VisualTreeAsset);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Experimental.UIElements.VisualTreeAsset)a, (UnityEngine.Experimental.UIElements.VisualTreeAsset)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -203,10 +203,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Experimental.UIElements.VisualTreeAsset a = default(UnityEngine.Experimental.UIElements.VisualTreeAsset);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Experimental.UIElements.VisualTreeAsset)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -216,10 +216,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Experimental.UIElements.VisualTreeAsset b = default(UnityEngine.Experimental.UIElements.VisualTreeAsset);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Experimental.UIElements.VisualTreeAsset)a, (UnityEngine.Experimental.UIElements.VisualTreeAsset)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -233,10 +233,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FixedJoint b = default(UnityEngine.FixedJoint);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FixedJoint)a, (UnityEngine.FixedJoint)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -245,10 +245,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FixedJoint a = default(UnityEngine.FixedJoint);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FixedJoint)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -258,10 +258,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FixedJoint b = default(UnityEngine.FixedJoint);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FixedJoint)a, (UnityEngine.FixedJoint)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -274,10 +274,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FixedJoint2D b = default(UnityEngine.FixedJoint2D);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FixedJoint2D)a, (UnityEngine.FixedJoint2D)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -286,10 +286,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FixedJoint2D a = default(UnityEngine.FixedJoint2D);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FixedJoint2D)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -299,10 +299,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FixedJoint2D b = default(UnityEngine.FixedJoint2D);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FixedJoint2D)a, (UnityEngine.FixedJoint2D)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -315,10 +315,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Flare b = default(UnityEngine.Flare);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Flare)a, (UnityEngine.Flare)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -327,10 +327,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Flare a = default(UnityEngine.Flare);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Flare)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -340,10 +340,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Flare b = default(UnityEngine.Flare);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Flare)a, (UnityEngine.Flare)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -356,10 +356,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FlareLayer b = default(UnityEngine.FlareLayer);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FlareLayer)a, (UnityEngine.FlareLayer)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -368,10 +368,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FlareLayer a = default(UnityEngine.FlareLayer);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FlareLayer)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -381,10 +381,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FlareLayer b = default(UnityEngine.FlareLayer);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FlareLayer)a, (UnityEngine.FlareLayer)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -397,10 +397,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Font b = default(UnityEngine.Font);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Font)a, (UnityEngine.Font)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -409,10 +409,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Font a = default(UnityEngine.Font);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Font)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -422,10 +422,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Font b = default(UnityEngine.Font);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Font)a, (UnityEngine.Font)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -438,10 +438,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FrictionJoint2D b = default(UnityEngine.FrictionJoint2D);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FrictionJoint2D)a, (UnityEngine.FrictionJoint2D)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -450,10 +450,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FrictionJoint2D a = default(UnityEngine.FrictionJoint2D);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FrictionJoint2D)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -463,10 +463,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.FrictionJoint2D b = default(UnityEngine.FrictionJoint2D);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.FrictionJoint2D)a, (UnityEngine.FrictionJoint2D)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -483,9 +483,9 @@ namespace Ludiq.Generated.Aot
 			// The accessor's generic arguments must match the owning type and the property type
 			// exactly. A mismatch would make a different instantiation get compiled than the one
 			// scripts ask for.
-			InstancePropertyAccessor<UnityEngine.GameObject, bool> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, bool>((System.Reflection.PropertyInfo)null);
+			InstancePropertyAccessor<UnityEngine.GameObject, bool> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, bool>(null);
 			// Only the getter is exercised here, because this stub has no setter call.
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			accessor.GetValue(a);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -494,8 +494,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.GameObject a = default(UnityEngine.GameObject);
 			bool b = a.activeSelf;
 
-			InstancePropertyAccessor<UnityEngine.GameObject, bool> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, bool>((System.Reflection.PropertyInfo)null);
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			InstancePropertyAccessor<UnityEngine.GameObject, bool> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, bool>(null);
+			accessor.GetValue(a);
 		}
 
 		/// <summary>
@@ -509,12 +509,12 @@ namespace Ludiq.Generated.Aot
 			string b = default(string);
 			a.CompareTag(b);
 
-			InstanceFunctionInvoker<UnityEngine.GameObject, string, bool> instanceInvoker0 = new InstanceFunctionInvoker<UnityEngine.GameObject, string, bool>((System.Reflection.MethodInfo)null);
-			instanceInvoker0.Invoke((UnityEngine.GameObject)a, (System.String)b);
+			InstanceFunctionInvoker<UnityEngine.GameObject, string, bool> invoker = new InstanceFunctionInvoker<UnityEngine.GameObject, string, bool>(null);
+			invoker.Invoke(a, b);
 
 			// This is the shorter Invoke form, so that overload is also generated for this
 			// instantiation.
-			instanceInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -529,10 +529,10 @@ namespace Ludiq.Generated.Aot
 
 			// StaticActionInvoker is used because Destroy returns nothing. A function invoker
 			// would not match its signature.
-			StaticActionInvoker<UnityEngine.Object> globalInvoker0 = new StaticActionInvoker<UnityEngine.Object>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Object)a);
+			StaticActionInvoker<UnityEngine.Object> invoker = new StaticActionInvoker<UnityEngine.Object>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -546,10 +546,10 @@ namespace Ludiq.Generated.Aot
 			object b = default(object);
 			object.Equals(a, b);
 
-			StaticFunctionInvoker<object, object, bool> globalInvoker0 = new StaticFunctionInvoker<object, object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (System.Object)a, (System.Object)b);
+			StaticFunctionInvoker<object, object, bool> invoker = new StaticFunctionInvoker<object, object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -562,10 +562,10 @@ namespace Ludiq.Generated.Aot
 			string a = default(string);
 			UnityEngine.GameObject.Find(a);
 
-			StaticFunctionInvoker<System.String, UnityEngine.GameObject> globalInvoker0 = new StaticFunctionInvoker<System.String, UnityEngine.GameObject>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (System.String)a);
+			StaticFunctionInvoker<System.String, UnityEngine.GameObject> invoker = new StaticFunctionInvoker<System.String, UnityEngine.GameObject>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -576,10 +576,10 @@ namespace Ludiq.Generated.Aot
 
 			// The array return type gives a separate generic instantiation from the single-object
 			// finders, so it needs its own stub.
-			StaticFunctionInvoker<System.String, UnityEngine.GameObject[]> globalInvoker0 = new StaticFunctionInvoker<System.String, UnityEngine.GameObject[]>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (System.String)a);
+			StaticFunctionInvoker<System.String, UnityEngine.GameObject[]> invoker = new StaticFunctionInvoker<System.String, UnityEngine.GameObject[]>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -588,10 +588,10 @@ namespace Ludiq.Generated.Aot
 			string a = default(string);
 			UnityEngine.GameObject.FindGameObjectWithTag(a);
 
-			StaticFunctionInvoker<System.String, UnityEngine.GameObject> globalInvoker0 = new StaticFunctionInvoker<System.String, UnityEngine.GameObject>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (System.String)a);
+			StaticFunctionInvoker<System.String, UnityEngine.GameObject> invoker = new StaticFunctionInvoker<System.String, UnityEngine.GameObject>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -600,10 +600,10 @@ namespace Ludiq.Generated.Aot
 			string a = default(string);
 			UnityEngine.GameObject.FindWithTag(a);
 
-			StaticFunctionInvoker<System.String, UnityEngine.GameObject> globalInvoker0 = new StaticFunctionInvoker<System.String, UnityEngine.GameObject>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (System.String)a);
+			StaticFunctionInvoker<System.String, UnityEngine.GameObject> invoker = new StaticFunctionInvoker<System.String, UnityEngine.GameObject>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -612,8 +612,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.GameObject a = default(UnityEngine.GameObject);
 			UnityEngine.GameObject b = a.gameObject;
 
-			InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.GameObject> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.GameObject>((System.Reflection.PropertyInfo)null);
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.GameObject> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.GameObject>(null);
+			accessor.GetValue(a);
 		}
 
 		/// <summary>
@@ -627,10 +627,10 @@ namespace Ludiq.Generated.Aot
 			System.Type b = default(System.Type);
 			a.GetComponent(b);
 
-			InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, UnityEngine.Component> instanceInvoker0 = new InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, UnityEngine.Component>((System.Reflection.MethodInfo)null);
-			instanceInvoker0.Invoke((UnityEngine.GameObject)a, (System.Type)b);
+			InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, UnityEngine.Component> invoker = new InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, UnityEngine.Component>(null);
+			invoker.Invoke(a, b);
 
-			instanceInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -643,10 +643,10 @@ namespace Ludiq.Generated.Aot
 			// type arguments before the return type.
 			a.GetComponentInChildren(b, c);
 
-			InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, bool, UnityEngine.Component> instanceInvoker0 = new InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, bool, UnityEngine.Component>((System.Reflection.MethodInfo)null);
-			instanceInvoker0.Invoke((UnityEngine.GameObject)a, (System.Type)b, (System.Boolean)c);
+			InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, bool, UnityEngine.Component> invoker = new InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, bool, UnityEngine.Component>(null);
+			invoker.Invoke(a, b, c);
 
-			instanceInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -656,10 +656,10 @@ namespace Ludiq.Generated.Aot
 			System.Type b = default(System.Type);
 			a.GetComponentInParent(b);
 
-			InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, UnityEngine.Component> instanceInvoker0 = new InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, UnityEngine.Component>((System.Reflection.MethodInfo)null);
-			instanceInvoker0.Invoke((UnityEngine.GameObject)a, (System.Type)b);
+			InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, UnityEngine.Component> invoker = new InstanceFunctionInvoker<UnityEngine.GameObject, System.Type, UnityEngine.Component>(null);
+			invoker.Invoke(a, b);
 
-			instanceInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -674,11 +674,11 @@ namespace Ludiq.Generated.Aot
 			// Assigning the property keeps the setter referenced, not only the getter.
 			a.hideFlags = default(UnityEngine.HideFlags);
 
-			InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.HideFlags> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.HideFlags>((System.Reflection.PropertyInfo)null);
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.HideFlags> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.HideFlags>(null);
+			accessor.GetValue((UnityEngine.GameObject)a);
 
 			// SetValue is called so the setter path of the accessor is generated as well.
-			accessor0.SetValue((UnityEngine.GameObject)a, (UnityEngine.HideFlags)default(UnityEngine.HideFlags));
+			accessor.SetValue((UnityEngine.GameObject)a, default(UnityEngine.HideFlags));
 		}
 
 		/// <summary>
@@ -693,10 +693,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Quaternion c = default(UnityEngine.Quaternion);
 			UnityEngine.Object.Instantiate(a, b, c);
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Vector3, UnityEngine.Quaternion, UnityEngine.Object> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Vector3, UnityEngine.Quaternion, UnityEngine.Object>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Vector3)b, (UnityEngine.Quaternion)c);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Vector3, UnityEngine.Quaternion, UnityEngine.Object> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Vector3, UnityEngine.Quaternion, UnityEngine.Object>(null);
+			invoker.Invoke(null, a, b, c);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -714,10 +714,10 @@ namespace Ludiq.Generated.Aot
 
 			// The parent argument adds a fifth type argument, so this is a different instantiation
 			// from the stub above and cannot share it.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Vector3, UnityEngine.Quaternion, UnityEngine.Transform, UnityEngine.Object> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Vector3, UnityEngine.Quaternion, UnityEngine.Transform, UnityEngine.Object>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Vector3)b, (UnityEngine.Quaternion)c, (UnityEngine.Transform)d);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Vector3, UnityEngine.Quaternion, UnityEngine.Transform, UnityEngine.Object> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Vector3, UnityEngine.Quaternion, UnityEngine.Transform, UnityEngine.Object>(null);
+			invoker.Invoke(null, a, b, c, d);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -731,10 +731,10 @@ namespace Ludiq.Generated.Aot
 			bool b = a.isStatic;
 			a.isStatic = default(bool);
 
-			InstancePropertyAccessor<UnityEngine.GameObject, bool> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, bool>((System.Reflection.PropertyInfo)null);
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			InstancePropertyAccessor<UnityEngine.GameObject, bool> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, bool>(null);
+			accessor.GetValue(a);
 
-			accessor0.SetValue((UnityEngine.GameObject)a, (System.Boolean)default(bool));
+			accessor.SetValue(a, default(bool));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -744,10 +744,10 @@ namespace Ludiq.Generated.Aot
 			int b = a.layer;
 			a.layer = default(int);
 
-			InstancePropertyAccessor<UnityEngine.GameObject, int> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, int>((System.Reflection.PropertyInfo)null);
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			InstancePropertyAccessor<UnityEngine.GameObject, int> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, int>(null);
+			accessor.GetValue(a);
 
-			accessor0.SetValue((UnityEngine.GameObject)a, (System.Int32)default(int));
+			accessor.SetValue(a, default(int));
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -757,10 +757,10 @@ namespace Ludiq.Generated.Aot
 			string b = a.name;
 			a.name = default(string);
 
-			InstancePropertyAccessor<UnityEngine.GameObject, string> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, string>((System.Reflection.PropertyInfo)null);
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			InstancePropertyAccessor<UnityEngine.GameObject, string> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, string>(null);
+			accessor.GetValue((UnityEngine.GameObject)a);
 
-			accessor0.SetValue((UnityEngine.GameObject)a, (System.String)default(string));
+			accessor.SetValue((UnityEngine.GameObject)a, default(string));
 		}
 
 		/// <summary>
@@ -774,10 +774,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool c = a == b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -786,10 +786,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object a = default(UnityEngine.Object);
 			bool b = (bool)a;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Object)a);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -799,10 +799,10 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object b = default(UnityEngine.Object);
 			bool c = a != b;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> globalInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-			globalInvoker0.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
 
-			globalInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -815,8 +815,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.GameObject a = default(UnityEngine.GameObject);
 			UnityEngine.SceneManagement.Scene b = a.scene;
 
-			InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.SceneManagement.Scene> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.SceneManagement.Scene>((System.Reflection.PropertyInfo)null);
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.SceneManagement.Scene> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.SceneManagement.Scene>(null);
+			accessor.GetValue(a);
 		}
 
 		/// <summary>
@@ -830,10 +830,10 @@ namespace Ludiq.Generated.Aot
 			bool b = default(bool);
 			a.SetActive(b);
 
-			InstanceActionInvoker<UnityEngine.GameObject, bool> instanceInvoker0 = new InstanceActionInvoker<UnityEngine.GameObject, bool>((System.Reflection.MethodInfo)null);
-			instanceInvoker0.Invoke((UnityEngine.GameObject)a, (System.Boolean)b);
+			InstanceActionInvoker<UnityEngine.GameObject, bool> invoker = new InstanceActionInvoker<UnityEngine.GameObject, bool>(null);
+			invoker.Invoke(a, b);
 
-			instanceInvoker0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
@@ -843,10 +843,10 @@ namespace Ludiq.Generated.Aot
 			string b = a.tag;
 			a.tag = default(string);
 
-			InstancePropertyAccessor<UnityEngine.GameObject, string> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, string>((System.Reflection.PropertyInfo)null);
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			InstancePropertyAccessor<UnityEngine.GameObject, string> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, string>(null);
+			accessor.GetValue(a);
 
-			accessor0.SetValue((UnityEngine.GameObject)a, (System.String)default(string));
+			accessor.SetValue(a, default(string));
 		}
 
 		/// <summary>
@@ -858,8 +858,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.GameObject a = default(UnityEngine.GameObject);
 			UnityEngine.Transform b = a.transform;
 
-			InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.Transform> accessor0 = new InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.Transform>((System.Reflection.PropertyInfo)null);
-			accessor0.GetValue((UnityEngine.GameObject)a);
+			InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.Transform> accessor = new InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.Transform>(null);
+			accessor.GetValue(a);
 		}
 	}
 }
