@@ -432,16 +432,16 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_ParticleSystem_Play()
 		{
 			UnityEngine.ParticleSystem __arg0 = default(UnityEngine.ParticleSystem);
-			bool __arg1__Precompute = false;
+			bool __arg1 = false;
 			// This is the single-bool overload of Play. The argument is false, but any bool would
 			// do, since the value never matters in a stub. Other Play overloads are not
 			// referenced, so a graph using one of them is not covered by this stub.
-			__arg0.Play(__arg1__Precompute);
+			__arg0.Play(__arg1);
 			InstanceActionInvoker<UnityEngine.ParticleSystem, bool> invoker = new InstanceActionInvoker<UnityEngine.ParticleSystem, bool>(null);
 			
 			// The typed call is given only the bool because the ParticleSystem receiver is the
 			// instance the invoker targets, not a parameter of the method.
-			invoker.Invoke(null, __arg1__Precompute);
+			invoker.Invoke(null, __arg1);
 			invoker.Invoke(null);
 		}
 
@@ -449,17 +449,17 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_ParticleSystem_Stop()
 		{
 			UnityEngine.ParticleSystem __arg0 = default(UnityEngine.ParticleSystem);
-			bool __arg1__Precompute = false;
+			bool __arg1 = false;
 			// The default for ParticleSystemStopBehavior is the enum member with value 0. It is
 			// used only so the two-parameter Stop overload is named with its exact signature.
-			UnityEngine.ParticleSystemStopBehavior __arg2__Precompute = default(UnityEngine.ParticleSystemStopBehavior);
-			__arg0.Stop(__arg1__Precompute, __arg2__Precompute);
+			UnityEngine.ParticleSystemStopBehavior __arg2 = default(UnityEngine.ParticleSystemStopBehavior);
+			__arg0.Stop(__arg1, __arg2);
 			// The invoker's type arguments must match the Stop(bool, ParticleSystemStopBehavior)
 			// signature exactly. A different closed generic type would be a separate instantiation
 			// and would not cover this overload.
 			InstanceActionInvoker<UnityEngine.ParticleSystem, bool, UnityEngine.ParticleSystemStopBehavior> invoker = new InstanceActionInvoker<UnityEngine.ParticleSystem, bool, UnityEngine.ParticleSystemStopBehavior>(null);
 			
-			invoker.Invoke(null, __arg1__Precompute, __arg2__Precompute);
+			invoker.Invoke(null, __arg1, __arg2);
 			invoker.Invoke(null);
 		}
 
@@ -467,11 +467,11 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_ParticleSystem_Stop_0()
 		{
 			UnityEngine.ParticleSystem __arg0 = default(UnityEngine.ParticleSystem);
-			bool __arg1__Precompute = false;
-			__arg0.Stop(__arg1__Precompute);
+			bool __arg1 = false;
+			__arg0.Stop(__arg1);
 			InstanceActionInvoker<UnityEngine.ParticleSystem, bool> invoker = new InstanceActionInvoker<UnityEngine.ParticleSystem, bool>(null);
 			
-			invoker.Invoke(null, __arg1__Precompute);
+			invoker.Invoke(null, __arg1);
 			invoker.Invoke(null);
 		}
 
@@ -551,11 +551,11 @@ namespace Ludiq.Generated.Aot
 			// The Ray, distance and layer mask are defaults: an empty ray, distance 0 and mask 0.
 			// They exist only to pick the overload Raycast(Ray, out RaycastHit, float, int). The
 			// out argument must be a variable, which is why the hit is declared first.
-			UnityEngine.Ray __arg0__Precompute = default(UnityEngine.Ray);
-			UnityEngine.RaycastHit __arg1__Precompute = default(UnityEngine.RaycastHit);
-			float __arg2__Precompute = 0f;
-			int __arg3__Precompute = 0;
-			UnityEngine.Physics.Raycast(__arg0__Precompute, out __arg1__Precompute, __arg2__Precompute, __arg3__Precompute);
+			UnityEngine.Ray __arg0 = default(UnityEngine.Ray);
+			UnityEngine.RaycastHit __arg1 = default(UnityEngine.RaycastHit);
+			float __arg2 = 0f;
+			int __arg3 = 0;
+			UnityEngine.Physics.Raycast(__arg0, out __arg1, __arg2, __arg3);
 			// No generic invoker is instantiated for this overload. The graph path kept here is
 			// the non-generic reflection invoker, so the direct call above is what holds the
 			// engine method in the build.
@@ -569,7 +569,7 @@ namespace Ludiq.Generated.Aot
 		{
 			// Both the getter and the setter are referenced so a graph can read and write gravity.
 			// Each accessor is stripped on its own, so one does not keep the other.
-			UnityEngine.Vector2 PropertyResult = UnityEngine.Physics2D.gravity;
+			UnityEngine.Vector2 propertyResult = UnityEngine.Physics2D.gravity;
 			// If this body ran, it would set 2D gravity to (0, 0) for the whole scene. The value
 			// is only a typed placeholder for the setter.
 			UnityEngine.Physics2D.gravity = default(UnityEngine.Vector2);
@@ -585,14 +585,14 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Physics2D_Raycast()
 		{
-			UnityEngine.Vector2 __arg0__Precompute = default(UnityEngine.Vector2);
-			UnityEngine.Vector2 __arg1__Precompute = default(UnityEngine.Vector2);
-			float __arg2__Precompute = 0f;
-			int __arg3__Precompute = 0;
+			UnityEngine.Vector2 __arg0 = default(UnityEngine.Vector2);
+			UnityEngine.Vector2 __arg1 = default(UnityEngine.Vector2);
+			float __arg2 = 0f;
+			int __arg3 = 0;
 			// This selects Raycast(Vector2 origin, Vector2 direction, float distance, int
 			// layerMask), which returns RaycastHit2D. The defaults are a zero origin, a zero
 			// direction, distance 0 and mask 0.
-			UnityEngine.Physics2D.Raycast(__arg0__Precompute, __arg1__Precompute, __arg2__Precompute, __arg3__Precompute);
+			UnityEngine.Physics2D.Raycast(__arg0, __arg1, __arg2, __arg3);
 			// The last type argument, RaycastHit2D, is the return type. Changing the overload
 			// referenced above without changing this list would compile an invoker that no graph
 			// call can match.
@@ -600,7 +600,7 @@ namespace Ludiq.Generated.Aot
 			
 			// All four arguments are passed in declared order. The invoker's parameter order must
 			// follow the engine method's order, not the names of these locals.
-			invoker.Invoke(null, __arg0__Precompute, __arg1__Precompute, __arg2__Precompute, __arg3__Precompute);
+			invoker.Invoke(null, __arg0, __arg1, __arg2, __arg3);
 			invoker.Invoke(null);
 		}
 
