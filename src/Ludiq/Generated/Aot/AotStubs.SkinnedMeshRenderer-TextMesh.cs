@@ -23,18 +23,18 @@ namespace Ludiq.Generated.Aot
 			// Although the method is named after SkinnedMeshRenderer, the operator lives on
 			// UnityEngine.Object and is inherited. So the operands are typed as
 			// UnityEngine.Object, which is the signature the operator actually has.
-			UnityEngine.Object invocationTarget1 = null;
-			UnityEngine.Object arg1 = null;
+			UnityEngine.Object left1 = null;
+			UnityEngine.Object right1 = null;
 			// Using the operator directly references the overloaded UnityEngine.Object inequality,
 			// not plain reference comparison. With both sides null it yields false.
-			var o1 = invocationTarget1 != arg1;
+			var o1 = left1 != right1;
 			// The three type arguments mirror the operator's signature: two UnityEngine.Object
 			// operands and a bool result. The null constructor argument is enough, because only
 			// the closed generic type needs to exist in compiled code.
 			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The first argument is null because static invocation has no target instance. The two
 			// operands follow it.
-			invoker1.Invoke(null, invocationTarget1, arg1);
+			invoker1.Invoke(null, left1, right1);
 			// The shorter overload is referenced too, so whichever Invoke form the runtime picks
 			// has been compiled.
 			invoker1.Invoke(null);
@@ -46,13 +46,13 @@ namespace Ludiq.Generated.Aot
 			// Every type gets its own stub even though all of them resolve to the same
 			// UnityEngine.Object operator. This keeps one stub per member name that the visual
 			// scripting side may look up.
-			UnityEngine.Object invocationTarget2 = null;
-			UnityEngine.Object arg2 = null;
+			UnityEngine.Object left2 = null;
+			UnityEngine.Object right2 = null;
 			// This goes through the UnityEngine.Object equality overload. For two nulls it returns
 			// true.
-			var o2 = invocationTarget2 == arg2;
+			var o2 = left2 == right2;
 			var invoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker2.Invoke(null, invocationTarget2, arg2);
+			invoker2.Invoke(null, left2, right2);
 			invoker2.Invoke(null);
 		}
 
@@ -75,24 +75,24 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Skybox_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget4 = null;
-			UnityEngine.Object arg4 = null;
+			UnityEngine.Object left4 = null;
+			UnityEngine.Object right4 = null;
 			// Inequality needs its own stub because it is a separate operator method from
 			// equality, and either could be stripped on its own.
-			var o4 = invocationTarget4 != arg4;
+			var o4 = left4 != right4;
 			var invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker4.Invoke(null, invocationTarget4, arg4);
+			invoker4.Invoke(null, left4, right4);
 			invoker4.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_SliderJoint2D_op_Equality()
 		{
-			UnityEngine.Object invocationTarget5 = null;
-			UnityEngine.Object arg5 = null;
-			var o5 = invocationTarget5 == arg5;
+			UnityEngine.Object left5 = null;
+			UnityEngine.Object right5 = null;
+			var o5 = left5 == right5;
 			var invoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker5.Invoke(null, invocationTarget5, arg5);
+			invoker5.Invoke(null, left5, right5);
 			invoker5.Invoke(null);
 		}
 
@@ -109,22 +109,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SliderJoint2D_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget7 = null;
-			UnityEngine.Object arg7 = null;
-			var o7 = invocationTarget7 != arg7;
+			UnityEngine.Object left7 = null;
+			UnityEngine.Object right7 = null;
+			var o7 = left7 != right7;
 			var invoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker7.Invoke(null, invocationTarget7, arg7);
+			invoker7.Invoke(null, left7, right7);
 			invoker7.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_SparseTexture_op_Equality()
 		{
-			UnityEngine.Object invocationTarget8 = null;
-			UnityEngine.Object arg8 = null;
-			var o8 = invocationTarget8 == arg8;
+			UnityEngine.Object left8 = null;
+			UnityEngine.Object right8 = null;
+			var o8 = left8 == right8;
 			var invoker8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker8.Invoke(null, invocationTarget8, arg8);
+			invoker8.Invoke(null, left8, right8);
 			invoker8.Invoke(null);
 		}
 
@@ -141,22 +141,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SparseTexture_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget10 = null;
-			UnityEngine.Object arg10 = null;
-			var o10 = invocationTarget10 != arg10;
+			UnityEngine.Object left10 = null;
+			UnityEngine.Object right10 = null;
+			var o10 = left10 != right10;
 			var invoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker10.Invoke(null, invocationTarget10, arg10);
+			invoker10.Invoke(null, left10, right10);
 			invoker10.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_SpatialTracking_TrackedPoseDriver_op_Equality()
 		{
-			UnityEngine.Object invocationTarget11 = null;
-			UnityEngine.Object arg11 = null;
-			var o11 = invocationTarget11 == arg11;
+			UnityEngine.Object left11 = null;
+			UnityEngine.Object right11 = null;
+			var o11 = left11 == right11;
 			var invoker11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker11.Invoke(null, invocationTarget11, arg11);
+			invoker11.Invoke(null, left11, right11);
 			invoker11.Invoke(null);
 		}
 
@@ -173,22 +173,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SpatialTracking_TrackedPoseDriver_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget13 = null;
-			UnityEngine.Object arg13 = null;
-			var o13 = invocationTarget13 != arg13;
+			UnityEngine.Object left13 = null;
+			UnityEngine.Object right13 = null;
+			var o13 = left13 != right13;
 			var invoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker13.Invoke(null, invocationTarget13, arg13);
+			invoker13.Invoke(null, left13, right13);
 			invoker13.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_SphereCollider_op_Equality()
 		{
-			UnityEngine.Object invocationTarget14 = null;
-			UnityEngine.Object arg14 = null;
-			var o14 = invocationTarget14 == arg14;
+			UnityEngine.Object left14 = null;
+			UnityEngine.Object right14 = null;
+			var o14 = left14 == right14;
 			var invoker14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker14.Invoke(null, invocationTarget14, arg14);
+			invoker14.Invoke(null, left14, right14);
 			invoker14.Invoke(null);
 		}
 
@@ -205,22 +205,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SphereCollider_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget16 = null;
-			UnityEngine.Object arg16 = null;
-			var o16 = invocationTarget16 != arg16;
+			UnityEngine.Object left16 = null;
+			UnityEngine.Object right16 = null;
+			var o16 = left16 != right16;
 			var invoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker16.Invoke(null, invocationTarget16, arg16);
+			invoker16.Invoke(null, left16, right16);
 			invoker16.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_SpringJoint_op_Equality()
 		{
-			UnityEngine.Object invocationTarget17 = null;
-			UnityEngine.Object arg17 = null;
-			var o17 = invocationTarget17 == arg17;
+			UnityEngine.Object left17 = null;
+			UnityEngine.Object right17 = null;
+			var o17 = left17 == right17;
 			var invoker17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker17.Invoke(null, invocationTarget17, arg17);
+			invoker17.Invoke(null, left17, right17);
 			invoker17.Invoke(null);
 		}
 
@@ -237,22 +237,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SpringJoint_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget19 = null;
-			UnityEngine.Object arg19 = null;
-			var o19 = invocationTarget19 != arg19;
+			UnityEngine.Object left19 = null;
+			UnityEngine.Object right19 = null;
+			var o19 = left19 != right19;
 			var invoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker19.Invoke(null, invocationTarget19, arg19);
+			invoker19.Invoke(null, left19, right19);
 			invoker19.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_SpringJoint2D_op_Equality()
 		{
-			UnityEngine.Object invocationTarget20 = null;
-			UnityEngine.Object arg20 = null;
-			var o20 = invocationTarget20 == arg20;
+			UnityEngine.Object left20 = null;
+			UnityEngine.Object right20 = null;
+			var o20 = left20 == right20;
 			var invoker20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker20.Invoke(null, invocationTarget20, arg20);
+			invoker20.Invoke(null, left20, right20);
 			invoker20.Invoke(null);
 		}
 
@@ -269,22 +269,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SpringJoint2D_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget22 = null;
-			UnityEngine.Object arg22 = null;
-			var o22 = invocationTarget22 != arg22;
+			UnityEngine.Object left22 = null;
+			UnityEngine.Object right22 = null;
+			var o22 = left22 != right22;
 			var invoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker22.Invoke(null, invocationTarget22, arg22);
+			invoker22.Invoke(null, left22, right22);
 			invoker22.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Sprite_op_Equality()
 		{
-			UnityEngine.Object invocationTarget23 = null;
-			UnityEngine.Object arg23 = null;
-			var o23 = invocationTarget23 == arg23;
+			UnityEngine.Object left23 = null;
+			UnityEngine.Object right23 = null;
+			var o23 = left23 == right23;
 			var invoker23 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker23.Invoke(null, invocationTarget23, arg23);
+			invoker23.Invoke(null, left23, right23);
 			invoker23.Invoke(null);
 		}
 
@@ -301,22 +301,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Sprite_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget25 = null;
-			UnityEngine.Object arg25 = null;
-			var o25 = invocationTarget25 != arg25;
+			UnityEngine.Object left25 = null;
+			UnityEngine.Object right25 = null;
+			var o25 = left25 != right25;
 			var invoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker25.Invoke(null, invocationTarget25, arg25);
+			invoker25.Invoke(null, left25, right25);
 			invoker25.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_SpriteMask_op_Equality()
 		{
-			UnityEngine.Object invocationTarget26 = null;
-			UnityEngine.Object arg26 = null;
-			var o26 = invocationTarget26 == arg26;
+			UnityEngine.Object left26 = null;
+			UnityEngine.Object right26 = null;
+			var o26 = left26 == right26;
 			var invoker26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker26.Invoke(null, invocationTarget26, arg26);
+			invoker26.Invoke(null, left26, right26);
 			invoker26.Invoke(null);
 		}
 
@@ -333,11 +333,11 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SpriteMask_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget28 = null;
-			UnityEngine.Object arg28 = null;
-			var o28 = invocationTarget28 != arg28;
+			UnityEngine.Object left28 = null;
+			UnityEngine.Object right28 = null;
+			var o28 = left28 != right28;
 			var invoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker28.Invoke(null, invocationTarget28, arg28);
+			invoker28.Invoke(null, left28, right28);
 			invoker28.Invoke(null);
 		}
 
@@ -405,11 +405,11 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SpriteRenderer_op_Equality()
 		{
-			UnityEngine.Object invocationTarget32 = null;
-			UnityEngine.Object arg32 = null;
-			var o32 = invocationTarget32 == arg32;
+			UnityEngine.Object left32 = null;
+			UnityEngine.Object right32 = null;
+			var o32 = left32 == right32;
 			var invoker32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker32.Invoke(null, invocationTarget32, arg32);
+			invoker32.Invoke(null, left32, right32);
 			invoker32.Invoke(null);
 		}
 
@@ -426,11 +426,11 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SpriteRenderer_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget34 = null;
-			UnityEngine.Object arg34 = null;
-			var o34 = invocationTarget34 != arg34;
+			UnityEngine.Object left34 = null;
+			UnityEngine.Object right34 = null;
+			var o34 = left34 != right34;
 			var invoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker34.Invoke(null, invocationTarget34, arg34);
+			invoker34.Invoke(null, left34, right34);
 			invoker34.Invoke(null);
 		}
 
@@ -454,11 +454,11 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_StateMachineBehaviour_op_Equality()
 		{
-			UnityEngine.Object invocationTarget36 = null;
-			UnityEngine.Object arg36 = null;
-			var o36 = invocationTarget36 == arg36;
+			UnityEngine.Object left36 = null;
+			UnityEngine.Object right36 = null;
+			var o36 = left36 == right36;
 			var invoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker36.Invoke(null, invocationTarget36, arg36);
+			invoker36.Invoke(null, left36, right36);
 			invoker36.Invoke(null);
 		}
 
@@ -475,22 +475,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_StateMachineBehaviour_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget38 = null;
-			UnityEngine.Object arg38 = null;
-			var o38 = invocationTarget38 != arg38;
+			UnityEngine.Object left38 = null;
+			UnityEngine.Object right38 = null;
+			var o38 = left38 != right38;
 			var invoker38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker38.Invoke(null, invocationTarget38, arg38);
+			invoker38.Invoke(null, left38, right38);
 			invoker38.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_SurfaceEffector2D_op_Equality()
 		{
-			UnityEngine.Object invocationTarget39 = null;
-			UnityEngine.Object arg39 = null;
-			var o39 = invocationTarget39 == arg39;
+			UnityEngine.Object left39 = null;
+			UnityEngine.Object right39 = null;
+			var o39 = left39 == right39;
 			var invoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker39.Invoke(null, invocationTarget39, arg39);
+			invoker39.Invoke(null, left39, right39);
 			invoker39.Invoke(null);
 		}
 
@@ -507,22 +507,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_SurfaceEffector2D_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget41 = null;
-			UnityEngine.Object arg41 = null;
-			var o41 = invocationTarget41 != arg41;
+			UnityEngine.Object left41 = null;
+			UnityEngine.Object right41 = null;
+			var o41 = left41 != right41;
 			var invoker41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker41.Invoke(null, invocationTarget41, arg41);
+			invoker41.Invoke(null, left41, right41);
 			invoker41.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_TargetJoint2D_op_Equality()
 		{
-			UnityEngine.Object invocationTarget42 = null;
-			UnityEngine.Object arg42 = null;
-			var o42 = invocationTarget42 == arg42;
+			UnityEngine.Object left42 = null;
+			UnityEngine.Object right42 = null;
+			var o42 = left42 == right42;
 			var invoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker42.Invoke(null, invocationTarget42, arg42);
+			invoker42.Invoke(null, left42, right42);
 			invoker42.Invoke(null);
 		}
 
@@ -539,22 +539,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_TargetJoint2D_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget44 = null;
-			UnityEngine.Object arg44 = null;
-			var o44 = invocationTarget44 != arg44;
+			UnityEngine.Object left44 = null;
+			UnityEngine.Object right44 = null;
+			var o44 = left44 != right44;
 			var invoker44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker44.Invoke(null, invocationTarget44, arg44);
+			invoker44.Invoke(null, left44, right44);
 			invoker44.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Terrain_op_Equality()
 		{
-			UnityEngine.Object invocationTarget45 = null;
-			UnityEngine.Object arg45 = null;
-			var o45 = invocationTarget45 == arg45;
+			UnityEngine.Object left45 = null;
+			UnityEngine.Object right45 = null;
+			var o45 = left45 == right45;
 			var invoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker45.Invoke(null, invocationTarget45, arg45);
+			invoker45.Invoke(null, left45, right45);
 			invoker45.Invoke(null);
 		}
 
@@ -571,22 +571,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Terrain_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget47 = null;
-			UnityEngine.Object arg47 = null;
-			var o47 = invocationTarget47 != arg47;
+			UnityEngine.Object left47 = null;
+			UnityEngine.Object right47 = null;
+			var o47 = left47 != right47;
 			var invoker47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker47.Invoke(null, invocationTarget47, arg47);
+			invoker47.Invoke(null, left47, right47);
 			invoker47.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_TerrainCollider_op_Equality()
 		{
-			UnityEngine.Object invocationTarget48 = null;
-			UnityEngine.Object arg48 = null;
-			var o48 = invocationTarget48 == arg48;
+			UnityEngine.Object left48 = null;
+			UnityEngine.Object right48 = null;
+			var o48 = left48 == right48;
 			var invoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker48.Invoke(null, invocationTarget48, arg48);
+			invoker48.Invoke(null, left48, right48);
 			invoker48.Invoke(null);
 		}
 
@@ -603,22 +603,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_TerrainCollider_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget50 = null;
-			UnityEngine.Object arg50 = null;
-			var o50 = invocationTarget50 != arg50;
+			UnityEngine.Object left50 = null;
+			UnityEngine.Object right50 = null;
+			var o50 = left50 != right50;
 			var invoker50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker50.Invoke(null, invocationTarget50, arg50);
+			invoker50.Invoke(null, left50, right50);
 			invoker50.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_TerrainData_op_Equality()
 		{
-			UnityEngine.Object invocationTarget51 = null;
-			UnityEngine.Object arg51 = null;
-			var o51 = invocationTarget51 == arg51;
+			UnityEngine.Object left51 = null;
+			UnityEngine.Object right51 = null;
+			var o51 = left51 == right51;
 			var invoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker51.Invoke(null, invocationTarget51, arg51);
+			invoker51.Invoke(null, left51, right51);
 			invoker51.Invoke(null);
 		}
 
@@ -635,22 +635,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_TerrainData_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget53 = null;
-			UnityEngine.Object arg53 = null;
-			var o53 = invocationTarget53 != arg53;
+			UnityEngine.Object left53 = null;
+			UnityEngine.Object right53 = null;
+			var o53 = left53 != right53;
 			var invoker53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker53.Invoke(null, invocationTarget53, arg53);
+			invoker53.Invoke(null, left53, right53);
 			invoker53.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_TextAsset_op_Equality()
 		{
-			UnityEngine.Object invocationTarget54 = null;
-			UnityEngine.Object arg54 = null;
-			var o54 = invocationTarget54 == arg54;
+			UnityEngine.Object left54 = null;
+			UnityEngine.Object right54 = null;
+			var o54 = left54 == right54;
 			var invoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker54.Invoke(null, invocationTarget54, arg54);
+			invoker54.Invoke(null, left54, right54);
 			invoker54.Invoke(null);
 		}
 
@@ -667,22 +667,22 @@ namespace Ludiq.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_TextAsset_op_Inequality()
 		{
-			UnityEngine.Object invocationTarget56 = null;
-			UnityEngine.Object arg56 = null;
-			var o56 = invocationTarget56 != arg56;
+			UnityEngine.Object left56 = null;
+			UnityEngine.Object right56 = null;
+			var o56 = left56 != right56;
 			var invoker56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker56.Invoke(null, invocationTarget56, arg56);
+			invoker56.Invoke(null, left56, right56);
 			invoker56.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_TextMesh_op_Equality()
 		{
-			UnityEngine.Object invocationTarget57 = null;
-			UnityEngine.Object arg57 = null;
-			var o57 = invocationTarget57 == arg57;
+			UnityEngine.Object left57 = null;
+			UnityEngine.Object right57 = null;
+			var o57 = left57 == right57;
 			var invoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker57.Invoke(null, invocationTarget57, arg57);
+			invoker57.Invoke(null, left57, right57);
 			invoker57.Invoke(null);
 		}
 	}
