@@ -21,15 +21,15 @@ namespace Ludiq.Generated.Aot
 			// The value is declared as the base type but cast from the derived type, so the cast
 			// and the base-type operator are both referenced.
 			UnityEngine.Object v_arg1 = (LudiqScriptableObject)null;
-			var res = (bool)(UnityEngine.Object)v_arg1;
+			var res = (bool)v_arg1;
 			// The type arguments must match the operator's own signature, one input of
 			// UnityEngine.Object and a bool result, or the closed generic type the visual
 			// scripting system later builds at runtime will not exist.
-			var __i1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__i1.Invoke(null, v_arg1);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, v_arg1);
 			// The one-argument overload is called as well, so both Invoke overloads of this closed
 			// generic type are kept.
-			__i1.Invoke(null);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -40,9 +40,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v_x = (LudiqScriptableObject)null;
 			UnityEngine.Object v_y = (LudiqScriptableObject)null;
 			var res = v_x != v_y;
-			var __i1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__i1.Invoke(null, v_x, v_y);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, v_x, v_y);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -53,9 +53,9 @@ namespace Ludiq.Generated.Aot
 			object v_arg0 = default(object);
 			object v_arg1 = default(object);
 			string.Concat(v_arg0, v_arg1);
-			var __i1 = new StaticFunctionInvoker<object, object, string>(null);
-			__i1.Invoke(null, v_arg0, v_arg1);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<object, object, string>(null);
+			invoker.Invoke(null, v_arg0, v_arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -63,45 +63,45 @@ namespace Ludiq.Generated.Aot
 		{
 			// Typed as string so overload resolution picks the string overload rather than the
 			// object one.
-			string v_arg0 = (string)null;
-			string v_arg1 = (string)null;
+			string v_arg0 = null;
+			string v_arg1 = null;
 			string.Concat(v_arg0, v_arg1);
-			var __i1 = new StaticFunctionInvoker<string, string, string>(null);
-			__i1.Invoke(null, v_arg0, v_arg1);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<string, string, string>(null);
+			invoker.Invoke(null, v_arg0, v_arg1);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void string_Equals()
 		{
-			string v_a = (string)null;
-			string v_b = (string)null;
+			string v_a = null;
+			string v_b = null;
 			string.Equals(v_a, v_b);
-			var __i1 = new StaticFunctionInvoker<string, string, bool>(null);
-			__i1.Invoke(null, v_a, v_b);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<string, string, bool>(null);
+			invoker.Invoke(null, v_a, v_b);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void string_op_Equality()
 		{
-			string v_a = (string)null;
-			string v_b = (string)null;
+			string v_a = null;
+			string v_b = null;
 			var res = v_a == v_b;
-			var __i1 = new StaticFunctionInvoker<string, string, bool>(null);
-			__i1.Invoke(null, v_a, v_b);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<string, string, bool>(null);
+			invoker.Invoke(null, v_a, v_b);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void string_op_Inequality()
 		{
-			string v_a = (string)null;
-			string v_b = (string)null;
+			string v_a = null;
+			string v_b = null;
 			var res = v_a != v_b;
-			var __i1 = new StaticFunctionInvoker<string, string, bool>(null);
-			__i1.Invoke(null, v_a, v_b);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<string, string, bool>(null);
+			invoker.Invoke(null, v_a, v_b);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -112,9 +112,9 @@ namespace Ludiq.Generated.Aot
 			System.MulticastDelegate v_d1 = (AsyncCallback)null;
 			System.MulticastDelegate v_d2 = (AsyncCallback)null;
 			var res = v_d1 == v_d2;
-			var __i1 = new StaticFunctionInvoker<System.MulticastDelegate, System.MulticastDelegate, bool>(null);
-			__i1.Invoke(null, v_d1, v_d2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.MulticastDelegate, System.MulticastDelegate, bool>(null);
+			invoker.Invoke(null, v_d1, v_d2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -125,9 +125,9 @@ namespace Ludiq.Generated.Aot
 			System.Delegate v_d1 = default(System.Delegate);
 			System.Delegate v_d2 = default(System.Delegate);
 			var res = v_d1 == v_d2;
-			var __i1 = new StaticFunctionInvoker<System.Delegate, System.Delegate, bool>(null);
-			__i1.Invoke(null, v_d1, v_d2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.Delegate, System.Delegate, bool>(null);
+			invoker.Invoke(null, v_d1, v_d2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -136,9 +136,9 @@ namespace Ludiq.Generated.Aot
 			System.MulticastDelegate v_d1 = (AsyncCallback)null;
 			System.MulticastDelegate v_d2 = (AsyncCallback)null;
 			var res = v_d1 != v_d2;
-			var __i1 = new StaticFunctionInvoker<System.MulticastDelegate, System.MulticastDelegate, bool>(null);
-			__i1.Invoke(null, v_d1, v_d2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.MulticastDelegate, System.MulticastDelegate, bool>(null);
+			invoker.Invoke(null, v_d1, v_d2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -147,9 +147,9 @@ namespace Ludiq.Generated.Aot
 			System.Delegate v_d1 = default(System.Delegate);
 			System.Delegate v_d2 = default(System.Delegate);
 			var res = v_d1 != v_d2;
-			var __i1 = new StaticFunctionInvoker<System.Delegate, System.Delegate, bool>(null);
-			__i1.Invoke(null, v_d1, v_d2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.Delegate, System.Delegate, bool>(null);
+			invoker.Invoke(null, v_d1, v_d2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -160,11 +160,11 @@ namespace Ludiq.Generated.Aot
 			System.DateTime x = default(System.DateTime);
 			double v_value = default(double);
 			x.AddDays(v_value);
-			var __i1 = new ReflectionInvoker(null);
+			var invoker = new ReflectionInvoker(null);
 			// A fresh DateTime is passed as the target because the receiver is a struct, so the
 			// invoker is always handed a boxed value and not a reference.
-			__i1.Invoke(new System.DateTime(), v_value);
-			__i1.Invoke(null);
+			invoker.Invoke(new System.DateTime(), v_value);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -173,9 +173,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime x = default(System.DateTime);
 			double v_value = default(double);
 			x.AddSeconds(v_value);
-			var __i1 = new ReflectionInvoker(null);
-			__i1.Invoke(new System.DateTime(), v_value);
-			__i1.Invoke(null);
+			var invoker = new ReflectionInvoker(null);
+			invoker.Invoke(new System.DateTime(), v_value);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -184,9 +184,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime x = default(System.DateTime);
 			System.DateTime v_value = default(System.DateTime);
 			x.CompareTo(v_value);
-			var __i1 = new ReflectionInvoker(null);
-			__i1.Invoke(new System.DateTime(), v_value);
-			__i1.Invoke(null);
+			var invoker = new ReflectionInvoker(null);
+			invoker.Invoke(new System.DateTime(), v_value);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -195,8 +195,8 @@ namespace Ludiq.Generated.Aot
 			// Static property reads go through StaticPropertyAccessor with only the property type
 			// as argument, so its closed form over DateTime must be referenced here.
 			System.DateTime res = System.DateTime.Now;
-			var __i1 = new StaticPropertyAccessor<System.DateTime>(null);
-			__i1.GetValue(null);
+			var accessor = new StaticPropertyAccessor<System.DateTime>(null);
+			accessor.GetValue(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -208,9 +208,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime v_d = default(System.DateTime);
 			System.TimeSpan v_t = default(System.TimeSpan);
 			var res = v_d + v_t;
-			var __i1 = new StaticFunctionInvoker<System.DateTime, System.TimeSpan, System.DateTime>(null);
-			__i1.Invoke(null, v_d, v_t);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.DateTime, System.TimeSpan, System.DateTime>(null);
+			invoker.Invoke(null, v_d, v_t);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -219,9 +219,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime v_d1 = default(System.DateTime);
 			System.DateTime v_d2 = default(System.DateTime);
 			var res = v_d1 == v_d2;
-			var __i1 = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
-			__i1.Invoke(null, v_d1, v_d2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
+			invoker.Invoke(null, v_d1, v_d2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -230,9 +230,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime v_t1 = default(System.DateTime);
 			System.DateTime v_t2 = default(System.DateTime);
 			var res = v_t1 > v_t2;
-			var __i1 = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -241,9 +241,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime v_t1 = default(System.DateTime);
 			System.DateTime v_t2 = default(System.DateTime);
 			var res = v_t1 >= v_t2;
-			var __i1 = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -252,9 +252,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime v_d1 = default(System.DateTime);
 			System.DateTime v_d2 = default(System.DateTime);
 			var res = v_d1 != v_d2;
-			var __i1 = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
-			__i1.Invoke(null, v_d1, v_d2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
+			invoker.Invoke(null, v_d1, v_d2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -263,9 +263,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime v_t1 = default(System.DateTime);
 			System.DateTime v_t2 = default(System.DateTime);
 			var res = v_t1 < v_t2;
-			var __i1 = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -274,9 +274,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime v_t1 = default(System.DateTime);
 			System.DateTime v_t2 = default(System.DateTime);
 			var res = v_t1 <= v_t2;
-			var __i1 = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.DateTime, System.DateTime, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -287,9 +287,9 @@ namespace Ludiq.Generated.Aot
 			var res = v_d1 - v_d2;
 			// The result type argument is TimeSpan, not DateTime. A mismatch would leave the
 			// invoker for this overload uncompiled.
-			var __i1 = new StaticFunctionInvoker<System.DateTime, System.DateTime, System.TimeSpan>(null);
-			__i1.Invoke(null, v_d1, v_d2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.DateTime, System.DateTime, System.TimeSpan>(null);
+			invoker.Invoke(null, v_d1, v_d2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -300,9 +300,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime v_d = default(System.DateTime);
 			System.TimeSpan v_t = default(System.TimeSpan);
 			var res = v_d - v_t;
-			var __i1 = new StaticFunctionInvoker<System.DateTime, System.TimeSpan, System.DateTime>(null);
-			__i1.Invoke(null, v_d, v_t);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.DateTime, System.TimeSpan, System.DateTime>(null);
+			invoker.Invoke(null, v_d, v_t);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -311,9 +311,9 @@ namespace Ludiq.Generated.Aot
 			System.DateTime x = default(System.DateTime);
 			System.DateTime v_value = default(System.DateTime);
 			x.Subtract(v_value);
-			var __i1 = new ReflectionInvoker(null);
-			__i1.Invoke(new System.DateTime(), v_value);
-			__i1.Invoke(null);
+			var invoker = new ReflectionInvoker(null);
+			invoker.Invoke(new System.DateTime(), v_value);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -321,9 +321,9 @@ namespace Ludiq.Generated.Aot
 		{
 			System.DateTime x = default(System.DateTime);
 			x.ToString();
-			var __i1 = new ReflectionInvoker(null);
-			__i1.Invoke(new System.DateTime());
-			__i1.Invoke(null);
+			var invoker = new ReflectionInvoker(null);
+			invoker.Invoke(new System.DateTime());
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -334,9 +334,9 @@ namespace Ludiq.Generated.Aot
 			System.Threading.AsyncFlowControl v_a = default(System.Threading.AsyncFlowControl);
 			System.Threading.AsyncFlowControl v_b = default(System.Threading.AsyncFlowControl);
 			var res = v_a == v_b;
-			var __i1 = new StaticFunctionInvoker<System.Threading.AsyncFlowControl, System.Threading.AsyncFlowControl, bool>(null);
-			__i1.Invoke(null, v_a, v_b);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.Threading.AsyncFlowControl, System.Threading.AsyncFlowControl, bool>(null);
+			invoker.Invoke(null, v_a, v_b);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -345,9 +345,9 @@ namespace Ludiq.Generated.Aot
 			System.Threading.AsyncFlowControl v_a = default(System.Threading.AsyncFlowControl);
 			System.Threading.AsyncFlowControl v_b = default(System.Threading.AsyncFlowControl);
 			var res = v_a != v_b;
-			var __i1 = new StaticFunctionInvoker<System.Threading.AsyncFlowControl, System.Threading.AsyncFlowControl, bool>(null);
-			__i1.Invoke(null, v_a, v_b);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.Threading.AsyncFlowControl, System.Threading.AsyncFlowControl, bool>(null);
+			invoker.Invoke(null, v_a, v_b);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -357,8 +357,8 @@ namespace Ludiq.Generated.Aot
 			// referenced, so a setter on these types would not be kept by this stub.
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.Days;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -366,8 +366,8 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.Hours;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -375,8 +375,8 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.Milliseconds;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -384,8 +384,8 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.Minutes;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -394,9 +394,9 @@ namespace Ludiq.Generated.Aot
 			System.TimeSpan v_t1 = default(System.TimeSpan);
 			System.TimeSpan v_t2 = default(System.TimeSpan);
 			var res = v_t1 + v_t2;
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, System.TimeSpan>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, System.TimeSpan>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -405,9 +405,9 @@ namespace Ludiq.Generated.Aot
 			System.TimeSpan v_t1 = default(System.TimeSpan);
 			System.TimeSpan v_t2 = default(System.TimeSpan);
 			var res = v_t1 == v_t2;
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -416,9 +416,9 @@ namespace Ludiq.Generated.Aot
 			System.TimeSpan v_t1 = default(System.TimeSpan);
 			System.TimeSpan v_t2 = default(System.TimeSpan);
 			var res = v_t1 > v_t2;
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -427,9 +427,9 @@ namespace Ludiq.Generated.Aot
 			System.TimeSpan v_t1 = default(System.TimeSpan);
 			System.TimeSpan v_t2 = default(System.TimeSpan);
 			var res = v_t1 >= v_t2;
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -438,9 +438,9 @@ namespace Ludiq.Generated.Aot
 			System.TimeSpan v_t1 = default(System.TimeSpan);
 			System.TimeSpan v_t2 = default(System.TimeSpan);
 			var res = v_t1 != v_t2;
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -449,9 +449,9 @@ namespace Ludiq.Generated.Aot
 			System.TimeSpan v_t1 = default(System.TimeSpan);
 			System.TimeSpan v_t2 = default(System.TimeSpan);
 			var res = v_t1 < v_t2;
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -460,9 +460,9 @@ namespace Ludiq.Generated.Aot
 			System.TimeSpan v_t1 = default(System.TimeSpan);
 			System.TimeSpan v_t2 = default(System.TimeSpan);
 			var res = v_t1 <= v_t2;
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, bool>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -471,9 +471,9 @@ namespace Ludiq.Generated.Aot
 			System.TimeSpan v_t1 = default(System.TimeSpan);
 			System.TimeSpan v_t2 = default(System.TimeSpan);
 			var res = v_t1 - v_t2;
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, System.TimeSpan>(null);
-			__i1.Invoke(null, v_t1, v_t2);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan, System.TimeSpan>(null);
+			invoker.Invoke(null, v_t1, v_t2);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -482,18 +482,18 @@ namespace Ludiq.Generated.Aot
 			// Unary operators take one argument, so the invoker has two type arguments, input and
 			// result. No direct operator call is made here; only the invoker form is referenced.
 			System.TimeSpan v_t = default(System.TimeSpan);
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan>(null);
-			__i1.Invoke(null, v_t);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan>(null);
+			invoker.Invoke(null, v_t);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
 		public static void System_TimeSpan_op_UnaryPlus()
 		{
 			System.TimeSpan v_t = default(System.TimeSpan);
-			var __i1 = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan>(null);
-			__i1.Invoke(null, v_t);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<System.TimeSpan, System.TimeSpan>(null);
+			invoker.Invoke(null, v_t);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -501,8 +501,8 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.Seconds;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -512,8 +512,8 @@ namespace Ludiq.Generated.Aot
 			// distinct member and is kept separately.
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.Ticks;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -521,9 +521,9 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			x.ToString();
-			var __i1 = new ReflectionInvoker(null);
-			__i1.Invoke(new System.TimeSpan());
-			__i1.Invoke(null);
+			var invoker = new ReflectionInvoker(null);
+			invoker.Invoke(new System.TimeSpan());
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -531,8 +531,8 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.TotalDays;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -540,8 +540,8 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.TotalHours;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -549,8 +549,8 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.TotalMilliseconds;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -558,8 +558,8 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.TotalMinutes;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -567,8 +567,8 @@ namespace Ludiq.Generated.Aot
 		{
 			System.TimeSpan x = default(System.TimeSpan);
 			var res = x.TotalSeconds;
-			var __i1 = new ReflectionPropertyAccessor(null);
-			__i1.GetValue(new System.TimeSpan());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new System.TimeSpan());
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -577,8 +577,8 @@ namespace Ludiq.Generated.Aot
 			// Zero is a static field, so it needs the field accessor rather than the property
 			// accessor used for Now.
 			System.TimeSpan res = System.TimeSpan.Zero;
-			var __i1 = new StaticFieldAccessor<System.TimeSpan>(null);
-			__i1.GetValue(null);
+			var accessor = new StaticFieldAccessor<System.TimeSpan>(null);
+			accessor.GetValue(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -601,9 +601,9 @@ namespace Ludiq.Generated.Aot
 			v_serializer.Serialize(v_writer, v_o);
 			// The instance action invoker is built for serializer, writer and object, with no
 			// return value; this matches Serialize returning void.
-			var __i1 = new InstanceActionInvoker<XmlSerializer, XmlWriter, object>(null);
-			__i1.Invoke(default(XmlSerializer), v_writer, v_o);
-			__i1.Invoke(null);
+			var invoker = new InstanceActionInvoker<XmlSerializer, XmlWriter, object>(null);
+			invoker.Invoke(default(XmlSerializer), v_writer, v_o);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -614,9 +614,9 @@ namespace Ludiq.Generated.Aot
 			System.Xml.XmlText x = default(System.Xml.XmlText);
 			var res = x.Value;
 			x.Value = null;
-			var __i1 = new InstancePropertyAccessor<System.Xml.XmlText, string>(null);
-			__i1.GetValue(default(System.Xml.XmlText));
-			__i1.SetValue(default(System.Xml.XmlText), null);
+			var accessor = new InstancePropertyAccessor<System.Xml.XmlText, string>(null);
+			accessor.GetValue(default(System.Xml.XmlText));
+			accessor.SetValue(default(System.Xml.XmlText), null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -628,9 +628,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v_x = default(UnityEngine.Object);
 			UnityEngine.Object v_y = default(UnityEngine.Object);
 			var res = v_x == v_y;
-			var __i1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__i1.Invoke(null, v_x, v_y);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, v_x, v_y);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -640,9 +640,9 @@ namespace Ludiq.Generated.Aot
 			// Visual scripts use it for null checks, so it must survive stripping.
 			UnityEngine.Object v_exists = default(UnityEngine.Object);
 			var res = (bool)v_exists;
-			var __i1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__i1.Invoke(null, v_exists);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, v_exists);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -651,9 +651,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v_x = default(UnityEngine.Object);
 			UnityEngine.Object v_y = default(UnityEngine.Object);
 			var res = v_x != v_y;
-			var __i1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__i1.Invoke(null, v_x, v_y);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, v_x, v_y);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -662,9 +662,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v_x = default(UnityEngine.Object);
 			UnityEngine.Object v_y = default(UnityEngine.Object);
 			var res = v_x == v_y;
-			var __i1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__i1.Invoke(null, v_x, v_y);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, v_x, v_y);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -672,9 +672,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object v_exists = default(UnityEngine.Object);
 			var res = (bool)v_exists;
-			var __i1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			__i1.Invoke(null, v_exists);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, v_exists);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -683,9 +683,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v_x = default(UnityEngine.Object);
 			UnityEngine.Object v_y = default(UnityEngine.Object);
 			var res = v_x != v_y;
-			var __i1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__i1.Invoke(null, v_x, v_y);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, v_x, v_y);
+			invoker.Invoke(null);
 		}
 		
 		[UnityEngine.Scripting.Preserve]
@@ -694,9 +694,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object v_x = default(UnityEngine.Object);
 			UnityEngine.Object v_y = default(UnityEngine.Object);
 			var res = v_x == v_y;
-			var __i1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			__i1.Invoke(null, v_x, v_y);
-			__i1.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, v_x, v_y);
+			invoker.Invoke(null);
 		}
 	}
 }
