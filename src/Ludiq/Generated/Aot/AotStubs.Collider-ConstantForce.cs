@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using Ludiq;
 using UnityEngine;
 
@@ -329,9 +328,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Color target = default(UnityEngine.Color);
 			System.Single s0 = target.a;
 			target.a = default(System.Single);
-			// The cast on null picks the FieldInfo constructor overload, because a bare null would
-			// be ambiguous. The accessor is never run, so the null field info is never used.
-			var ia0 = new ReflectionFieldAccessor((FieldInfo)null);
+			// The accessor is never run, so the null field info is never used.
+			var ia0 = new ReflectionFieldAccessor(null);
 			// Color is a struct, so a boxed fresh Color stands in as the target. A set on a boxed
 			// copy does not change any caller's variable.
 			ia0.GetValue(new Color());
@@ -344,7 +342,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Color target = default(UnityEngine.Color);
 			System.Single s0 = target.b;
 			target.b = default(System.Single);
-			var ia0 = new ReflectionFieldAccessor((FieldInfo)null);
+			var ia0 = new ReflectionFieldAccessor(null);
 			ia0.GetValue(new Color());
 			ia0.SetValue(new Color(), 0f);
 		}
@@ -355,7 +353,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Color target = default(UnityEngine.Color);
 			System.Single s0 = target.g;
 			target.g = default(System.Single);
-			var ia0 = new ReflectionFieldAccessor((FieldInfo)null);
+			var ia0 = new ReflectionFieldAccessor(null);
 			ia0.GetValue(new Color());
 			ia0.SetValue(new Color(), 0f);
 		}
@@ -368,7 +366,7 @@ namespace Ludiq.Generated.Aot
 			// gamma, grayscale, linear and maxColorComponent are read-only properties on a struct.
 			// They go through the reflection property accessor rather than a generic one, and only
 			// GetValue is kept.
-			var ia0 = new ReflectionPropertyAccessor((PropertyInfo)null);
+			var ia0 = new ReflectionPropertyAccessor(null);
 			ia0.GetValue(new Color());
 		}
 
@@ -377,7 +375,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Color_grayscale() {
 			UnityEngine.Color target = default(UnityEngine.Color);
 			System.Single s0 = target.grayscale;
-			var ia0 = new ReflectionPropertyAccessor((PropertyInfo)null);
+			var ia0 = new ReflectionPropertyAccessor(null);
 			ia0.GetValue(new Color());
 		}
 
@@ -386,7 +384,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Color_linear() {
 			UnityEngine.Color target = default(UnityEngine.Color);
 			UnityEngine.Color c0 = target.linear;
-			var ia0 = new ReflectionPropertyAccessor((PropertyInfo)null);
+			var ia0 = new ReflectionPropertyAccessor(null);
 			ia0.GetValue(new Color());
 		}
 
@@ -395,7 +393,7 @@ namespace Ludiq.Generated.Aot
 		public static void UnityEngine_Color_maxColorComponent() {
 			UnityEngine.Color target = default(UnityEngine.Color);
 			System.Single s0 = target.maxColorComponent;
-			var ia0 = new ReflectionPropertyAccessor((PropertyInfo)null);
+			var ia0 = new ReflectionPropertyAccessor(null);
 			ia0.GetValue(new Color());
 		}
 
@@ -525,7 +523,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Color target = default(UnityEngine.Color);
 			System.Single s0 = target.r;
 			target.r = default(System.Single);
-			var ia0 = new ReflectionFieldAccessor((FieldInfo)null);
+			var ia0 = new ReflectionFieldAccessor(null);
 			ia0.GetValue(new Color());
 			ia0.SetValue(new Color(), 0f);
 		}

@@ -25,7 +25,7 @@ namespace Ludiq.Generated.Aot
 			var temp_2 = temp_0 == temp_1;
 			// A null MethodInfo is enough here because the goal is a constructed generic type the
 			// ahead-of-time compiler must emit. The instance's behaviour does not matter.
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			// This touches the three-argument Invoke overload, which receives the two operands.
 			temp_3.Invoke(null, temp_0, temp_1);
 			// This touches the argument-less Invoke overload, so both call shapes are compiled for
@@ -42,7 +42,7 @@ namespace Ludiq.Generated.Aot
 			var temp_1 = (System.Boolean)temp_0;
 			// The type arguments are the conversion's parameter and return types, Object to
 			// Boolean, matching the op_Implicit signature.
-			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			temp_2.Invoke(null, temp_0);
 			temp_2.Invoke(null/*No arguments*/);
 		}
@@ -53,7 +53,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 != temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -64,7 +64,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 == temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -74,7 +74,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object temp_0 = null;
 			var temp_1 = (System.Boolean)temp_0;
-			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			temp_2.Invoke(null, temp_0);
 			temp_2.Invoke(null/*No arguments*/);
 		}
@@ -85,7 +85,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 != temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -96,7 +96,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 == temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -106,7 +106,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object temp_0 = null;
 			var temp_1 = (System.Boolean)temp_0;
-			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			temp_2.Invoke(null, temp_0);
 			temp_2.Invoke(null/*No arguments*/);
 		}
@@ -117,7 +117,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 != temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -128,7 +128,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 == temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -138,7 +138,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object temp_0 = null;
 			var temp_1 = (System.Boolean)temp_0;
-			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			temp_2.Invoke(null, temp_0);
 			temp_2.Invoke(null/*No arguments*/);
 		}
@@ -149,7 +149,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 != temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -166,7 +166,7 @@ namespace Ludiq.Generated.Aot
 			temp_0.value = 0f;
 			// The accessor is closed over the declaring component and the property type, Slider
 			// and Single, matching the PropertyInfo it would wrap.
-			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Slider, System.Single>((System.Reflection.PropertyInfo)null);
+			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Slider, System.Single>(null);
 			temp_2.GetValue(null);
 			// This touches SetValue with a float argument, so the setter path of this
 			// instantiation is compiled as well.
@@ -182,7 +182,7 @@ namespace Ludiq.Generated.Aot
 			var temp_1 = temp_0.color;
 			// A default Color is all zeros. It stands only as an argument of the right type.
 			temp_0.color = new UnityEngine.Color();
-			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Text, UnityEngine.Color>((System.Reflection.PropertyInfo)null);
+			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Text, UnityEngine.Color>(null);
 			temp_2.GetValue(null);
 			// This touches SetValue with a Color argument for the Text instantiation.
 			temp_2.SetValue(null, new UnityEngine.Color());
@@ -194,7 +194,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.UI.Text temp_0 = null;
 			var temp_1 = temp_0.fontSize;
 			temp_0.fontSize = 0;
-			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Text, System.Int32>((System.Reflection.PropertyInfo)null);
+			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Text, System.Int32>(null);
 			temp_2.GetValue(null);
 			temp_2.SetValue(null, 0);
 		}
@@ -205,7 +205,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 == temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -215,7 +215,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object temp_0 = null;
 			var temp_1 = (System.Boolean)temp_0;
-			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			temp_2.Invoke(null, temp_0);
 			temp_2.Invoke(null/*No arguments*/);
 		}
@@ -226,7 +226,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 != temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -239,7 +239,7 @@ namespace Ludiq.Generated.Aot
 			// Null is a valid value for a string property, so no placeholder text is needed to
 			// reference the setter.
 			temp_0.text = null;
-			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Text, System.String>((System.Reflection.PropertyInfo)null);
+			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Text, System.String>(null);
 			temp_2.GetValue(null);
 			// Both arguments are null, one for the target and one for the string value, which fits
 			// the reference types involved.
@@ -253,7 +253,7 @@ namespace Ludiq.Generated.Aot
 			var temp_1 = temp_0.isOn;
 			// This touches the isOn setter with false, the default value of the Boolean type.
 			temp_0.isOn = false;
-			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Toggle, System.Boolean>((System.Reflection.PropertyInfo)null);
+			var temp_2 = new InstancePropertyAccessor<UnityEngine.UI.Toggle, System.Boolean>(null);
 			temp_2.GetValue(null);
 			// This touches SetValue with a bool argument for the Toggle instantiation.
 			temp_2.SetValue(null, false);
@@ -265,7 +265,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 == temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -275,7 +275,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object temp_0 = null;
 			var temp_1 = (System.Boolean)temp_0;
-			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			temp_2.Invoke(null, temp_0);
 			temp_2.Invoke(null/*No arguments*/);
 		}
@@ -286,7 +286,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 != temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -297,7 +297,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 == temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -307,7 +307,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object temp_0 = null;
 			var temp_1 = (System.Boolean)temp_0;
-			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			temp_2.Invoke(null, temp_0);
 			temp_2.Invoke(null/*No arguments*/);
 		}
@@ -318,7 +318,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 != temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -329,7 +329,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 == temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -339,7 +339,7 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object temp_0 = null;
 			var temp_1 = (System.Boolean)temp_0;
-			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			temp_2.Invoke(null, temp_0);
 			temp_2.Invoke(null/*No arguments*/);
 		}
@@ -350,7 +350,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object temp_0 = null;
 			UnityEngine.Object temp_1 = null;
 			var temp_2 = temp_0 != temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			temp_3.Invoke(null, temp_0, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -376,7 +376,7 @@ namespace Ludiq.Generated.Aot
 			var temp_2 = temp_1.magnitude;
 			// Vector properties go through the non-generic ReflectionPropertyAccessor. Only the
 			// Vector2 property itself needs to be kept, not a generic instantiation.
-			var temp_3 = new ReflectionPropertyAccessor((System.Reflection.PropertyInfo)null);
+			var temp_3 = new ReflectionPropertyAccessor(null);
 			// The struct is boxed into the object parameter of GetValue.
 			temp_3.GetValue(new UnityEngine.Vector2());
 		}
@@ -388,7 +388,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 temp_1 = temp_0;
 			var temp_2 = temp_1.normalized;
 			// normalized on a zero vector returns a zero vector rather than dividing by zero.
-			var temp_3 = new ReflectionPropertyAccessor((System.Reflection.PropertyInfo)null);
+			var temp_3 = new ReflectionPropertyAccessor(null);
 			temp_3.GetValue(new UnityEngine.Vector2());
 		}
 		
@@ -399,7 +399,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 temp_1 = temp_0;
 			UnityEngine.Vector2 temp_2 = new UnityEngine.Vector2();
 			var temp_3 = temp_1 + temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -413,7 +413,7 @@ namespace Ludiq.Generated.Aot
 			// This is component-wise division, so (6,8)/(2,4) gives (3,2). Dividing by the default
 			// zero vector produces infinities or NaN, not an exception.
 			var temp_3 = temp_1 / temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -432,7 +432,7 @@ namespace Ludiq.Generated.Aot
 			var temp_3 = temp_1 / temp_2;
 			// The type arguments differ from the vector-by-vector overload. Each operator overload
 			// needs its own closed invoker type.
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, System.Single, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, System.Single, UnityEngine.Vector2>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -446,7 +446,7 @@ namespace Ludiq.Generated.Aot
 			// Vector2 equality is approximate, using a small tolerance rather than exact component
 			// comparison.
 			var temp_3 = temp_1 == temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, System.Boolean>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -458,7 +458,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector3 temp_1 = temp_0;
 			// Vector3 to Vector2 drops z, so (1,2,3) becomes (1,2).
 			var temp_2 = (UnityEngine.Vector2)temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector2>(null);
 			temp_3.Invoke(null, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -470,7 +470,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 temp_1 = temp_0;
 			// Vector2 to Vector3 sets z to 0, so (1,2) becomes (1,2,0).
 			var temp_2 = (UnityEngine.Vector3)temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector3>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector3>(null);
 			temp_3.Invoke(null, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -482,7 +482,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 temp_1 = temp_0;
 			UnityEngine.Vector2 temp_2 = new UnityEngine.Vector2();
 			var temp_3 = temp_1 != temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, System.Boolean>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -495,7 +495,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 temp_2 = new UnityEngine.Vector2();
 			// This is component-wise multiplication, so (2,3)*(4,5) gives (8,15).
 			var temp_3 = temp_1 * temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -508,7 +508,7 @@ namespace Ludiq.Generated.Aot
 			System.Single temp_2 = 0f;
 			// Vector times scalar scales each component, so (2,3)*2 gives (4,6).
 			var temp_3 = temp_1 * temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, System.Single, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, System.Single, UnityEngine.Vector2>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -522,7 +522,7 @@ namespace Ludiq.Generated.Aot
 			// The scalar-first overload, _1, is a separate operator from _0 and needs its own
 			// reference and invoker.
 			var temp_3 = temp_0 * temp_2;
-			var temp_4 = new StaticFunctionInvoker<System.Single, UnityEngine.Vector2, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<System.Single, UnityEngine.Vector2, UnityEngine.Vector2>(null);
 			temp_4.Invoke(null, temp_0, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -534,7 +534,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 temp_1 = temp_0;
 			UnityEngine.Vector2 temp_2 = new UnityEngine.Vector2();
 			var temp_3 = temp_1 - temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -545,7 +545,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 temp_0 = new UnityEngine.Vector2();
 			UnityEngine.Vector2 temp_1 = temp_0;
 			var temp_2 = -temp_1;
-			var temp_3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>((System.Reflection.MethodInfo)null);
+			var temp_3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(null);
 			temp_3.Invoke(null, temp_1);
 			temp_3.Invoke(null/*No arguments*/);
 		}
@@ -557,7 +557,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 temp_1 = temp_0;
 			// sqrMagnitude is x*x + y*y, so (3,4) gives 25 without a square root.
 			var temp_2 = temp_1.sqrMagnitude;
-			var temp_3 = new ReflectionPropertyAccessor((System.Reflection.PropertyInfo)null);
+			var temp_3 = new ReflectionPropertyAccessor(null);
 			temp_3.GetValue(new UnityEngine.Vector2());
 		}
 		
@@ -572,7 +572,7 @@ namespace Ludiq.Generated.Aot
 			temp_1.x = 0f;
 			// x is a field, not a property, so a ReflectionFieldAccessor is used instead of a
 			// property accessor.
-			var temp_3 = new ReflectionFieldAccessor((System.Reflection.FieldInfo)null);
+			var temp_3 = new ReflectionFieldAccessor(null);
 			temp_3.GetValue(new UnityEngine.Vector2());
 			// SetValue on a freshly boxed Vector2 changes only that boxed copy, which is then
 			// discarded.
@@ -586,7 +586,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector2 temp_1 = temp_0;
 			var temp_2 = temp_1.y;
 			temp_1.y = 0f;
-			var temp_3 = new ReflectionFieldAccessor((System.Reflection.FieldInfo)null);
+			var temp_3 = new ReflectionFieldAccessor(null);
 			temp_3.GetValue(new UnityEngine.Vector2());
 			temp_3.SetValue(new UnityEngine.Vector2(), 0f);
 		}
@@ -607,7 +607,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector3 temp_0 = new UnityEngine.Vector3();
 			UnityEngine.Vector3 temp_1 = temp_0;
 			var temp_2 = temp_1.magnitude;
-			var temp_3 = new ReflectionPropertyAccessor((System.Reflection.PropertyInfo)null);
+			var temp_3 = new ReflectionPropertyAccessor(null);
 			temp_3.GetValue(new UnityEngine.Vector3());
 		}
 		
@@ -617,7 +617,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector3 temp_0 = new UnityEngine.Vector3();
 			UnityEngine.Vector3 temp_1 = temp_0;
 			var temp_2 = temp_1.normalized;
-			var temp_3 = new ReflectionPropertyAccessor((System.Reflection.PropertyInfo)null);
+			var temp_3 = new ReflectionPropertyAccessor(null);
 			temp_3.GetValue(new UnityEngine.Vector3());
 		}
 		
@@ -628,7 +628,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector3 temp_1 = temp_0;
 			UnityEngine.Vector3 temp_2 = new UnityEngine.Vector3();
 			var temp_3 = temp_1 + temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -642,7 +642,7 @@ namespace Ludiq.Generated.Aot
 			// Only the Vector3-by-float division is referenced here. No vector-by-vector Vector3
 			// division appears in this group.
 			var temp_3 = temp_1 / temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, System.Single, UnityEngine.Vector3>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, System.Single, UnityEngine.Vector3>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -654,7 +654,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector3 temp_1 = temp_0;
 			UnityEngine.Vector3 temp_2 = new UnityEngine.Vector3();
 			var temp_3 = temp_1 == temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, System.Boolean>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -666,7 +666,7 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Vector3 temp_1 = temp_0;
 			UnityEngine.Vector3 temp_2 = new UnityEngine.Vector3();
 			var temp_3 = temp_1 != temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, System.Boolean>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, System.Boolean>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}
@@ -680,7 +680,7 @@ namespace Ludiq.Generated.Aot
 			// Only the Vector3-times-float multiplication is referenced here, with its matching
 			// invoker instantiation.
 			var temp_3 = temp_1 * temp_2;
-			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, System.Single, UnityEngine.Vector3>((System.Reflection.MethodInfo)null);
+			var temp_4 = new StaticFunctionInvoker<UnityEngine.Vector3, System.Single, UnityEngine.Vector3>(null);
 			temp_4.Invoke(null, temp_1, temp_2);
 			temp_4.Invoke(null/*No arguments*/);
 		}

@@ -360,10 +360,10 @@ namespace Ludiq.Generated.Aot
 			// The object overloads are called with null so both GetValue and SetValue are
 			// referenced and kept. Like the direct access, they are never expected to execute
 			// successfully.
-			accessor29.GetValue((object)null);
+			accessor29.GetValue(null);
 			// The default Color is passed only to select the typed SetValue signature. Its value
 			// never matters.
-			accessor29.SetValue((object)null, default(UnityEngine.Color));
+			accessor29.SetValue(null, default(UnityEngine.Color));
 		}
 
 		[Preserve]
@@ -379,10 +379,10 @@ namespace Ludiq.Generated.Aot
 			// generic type visual scripts will build at runtime. Changing either type would
 			// preserve a different instantiation.
 			var accessor30 = new InstancePropertyAccessor<UnityEngine.SpriteRenderer, System.Boolean>(null);
-			accessor30.GetValue((object)null);
+			accessor30.GetValue(null);
 			// The value false is chosen only to match the bool value type. Its value never
 			// matters.
-			accessor30.SetValue((object)null, false);
+			accessor30.SetValue(null, false);
 		}
 
 		[Preserve]
@@ -396,10 +396,10 @@ namespace Ludiq.Generated.Aot
 			// The accessor below spells the same type out explicitly.
 			invocationTarget31.maskInteraction = default;
 			var accessor31 = new InstancePropertyAccessor<UnityEngine.SpriteRenderer, UnityEngine.SpriteMaskInteraction>(null);
-			accessor31.GetValue((object)null);
+			accessor31.GetValue(null);
 			// The explicit default here must have the same enum type as the accessor's second type
 			// argument.
-			accessor31.SetValue((object)null, default(UnityEngine.SpriteMaskInteraction));
+			accessor31.SetValue(null, default(UnityEngine.SpriteMaskInteraction));
 		}
 
 		[Preserve]
@@ -445,10 +445,10 @@ namespace Ludiq.Generated.Aot
 			// the setter so it survives stripping.
 			invocationTarget35.sprite = default;
 			var accessor35 = new InstancePropertyAccessor<UnityEngine.SpriteRenderer, UnityEngine.Sprite>(null);
-			accessor35.GetValue((object)null);
+			accessor35.GetValue(null);
 			// The typed default matches the accessor's value type, so the generic SetValue path is
 			// the one instantiated.
-			accessor35.SetValue((object)null, default(UnityEngine.Sprite));
+			accessor35.SetValue(null, default(UnityEngine.Sprite));
 		}
 
 		[Preserve]
