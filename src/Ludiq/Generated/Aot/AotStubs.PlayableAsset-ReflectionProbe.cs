@@ -212,8 +212,8 @@ namespace Ludiq.Generated.Aot
 			var output0 = UnityEngine.Quaternion.identity;
 			// The static property accessor takes only the result type. GetValue is called with a
 			// null target because a static property has no instance.
-			var invoker = new StaticPropertyAccessor<UnityEngine.Quaternion>(null);
-			invoker.GetValue(null);
+			var accessor = new StaticPropertyAccessor<UnityEngine.Quaternion>(null);
+			accessor.GetValue(null);
 		}
 		[Preserve]
 		public static void UnityEngine_Quaternion_op_Equality()
@@ -297,11 +297,11 @@ namespace Ludiq.Generated.Aot
 			instance.direction = new UnityEngine.Vector3();
 			// The reflection-based accessor takes no type arguments. The getter and setter here go
 			// through boxed struct values rather than a generic instantiation.
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.Ray());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.Ray());
 			// A new Ray is passed on each call. Neither call depends on the other, and the order
 			// of the two does not matter.
-			invoker.SetValue(new UnityEngine.Ray(), new UnityEngine.Vector3());
+			accessor.SetValue(new UnityEngine.Ray(), new UnityEngine.Vector3());
 		}
 		[Preserve]
 		public static void UnityEngine_Ray_origin()
@@ -310,9 +310,9 @@ namespace Ludiq.Generated.Aot
 			instance = new UnityEngine.Ray();
 			var output0 = instance.origin;
 			instance.origin = new UnityEngine.Vector3();
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.Ray());
-			invoker.SetValue(new UnityEngine.Ray(), new UnityEngine.Vector3());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.Ray());
+			accessor.SetValue(new UnityEngine.Ray(), new UnityEngine.Vector3());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_barycentricCoordinate()
@@ -321,9 +321,9 @@ namespace Ludiq.Generated.Aot
 			instance = new UnityEngine.RaycastHit();
 			var output0 = instance.barycentricCoordinate;
 			instance.barycentricCoordinate = new UnityEngine.Vector3();
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
-			invoker.SetValue(new UnityEngine.RaycastHit(), new UnityEngine.Vector3());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
+			accessor.SetValue(new UnityEngine.RaycastHit(), new UnityEngine.Vector3());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_collider()
@@ -333,8 +333,8 @@ namespace Ludiq.Generated.Aot
 			var output0 = instance.collider;
 			// Only GetValue is referenced because collider has no setter on RaycastHit. A SetValue
 			// call here would not compile.
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_distance()
@@ -346,9 +346,9 @@ namespace Ludiq.Generated.Aot
 			// both accessor directions are kept. Properties that can only be read, such as
 			// textureCoord or triangleIndex, reference only the getter.
 			instance.distance = default(float);
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
-			invoker.SetValue(new UnityEngine.RaycastHit(), default(float));
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
+			accessor.SetValue(new UnityEngine.RaycastHit(), default(float));
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_lightmapCoord()
@@ -356,8 +356,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.RaycastHit instance;
 			instance = new UnityEngine.RaycastHit();
 			var output0 = instance.lightmapCoord;
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_normal()
@@ -366,9 +366,9 @@ namespace Ludiq.Generated.Aot
 			instance = new UnityEngine.RaycastHit();
 			var output0 = instance.normal;
 			instance.normal = new UnityEngine.Vector3();
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
-			invoker.SetValue(new UnityEngine.RaycastHit(), new UnityEngine.Vector3());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
+			accessor.SetValue(new UnityEngine.RaycastHit(), new UnityEngine.Vector3());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_point()
@@ -377,9 +377,9 @@ namespace Ludiq.Generated.Aot
 			instance = new UnityEngine.RaycastHit();
 			var output0 = instance.point;
 			instance.point = new UnityEngine.Vector3();
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
-			invoker.SetValue(new UnityEngine.RaycastHit(), new UnityEngine.Vector3());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
+			accessor.SetValue(new UnityEngine.RaycastHit(), new UnityEngine.Vector3());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_rigidbody()
@@ -387,8 +387,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.RaycastHit instance;
 			instance = new UnityEngine.RaycastHit();
 			var output0 = instance.rigidbody;
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_textureCoord()
@@ -398,8 +398,8 @@ namespace Ludiq.Generated.Aot
 			var output0 = instance.textureCoord;
 			// The texture coordinates, lightmapCoord, rigidbody and transform stubs all keep just
 			// the getter, following the read-only rule above.
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_textureCoord2()
@@ -407,8 +407,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.RaycastHit instance;
 			instance = new UnityEngine.RaycastHit();
 			var output0 = instance.textureCoord2;
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_transform()
@@ -416,8 +416,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.RaycastHit instance;
 			instance = new UnityEngine.RaycastHit();
 			var output0 = instance.transform;
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit_triangleIndex()
@@ -425,8 +425,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.RaycastHit instance;
 			instance = new UnityEngine.RaycastHit();
 			var output0 = instance.triangleIndex;
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit2D_centroid()
@@ -438,9 +438,9 @@ namespace Ludiq.Generated.Aot
 			// normal and point get both directions, and collider, rigidbody and transform get only
 			// the getter.
 			instance.centroid = new UnityEngine.Vector2();
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit2D());
-			invoker.SetValue(new UnityEngine.RaycastHit2D(), new UnityEngine.Vector2());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit2D());
+			accessor.SetValue(new UnityEngine.RaycastHit2D(), new UnityEngine.Vector2());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit2D_collider()
@@ -448,8 +448,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.RaycastHit2D instance;
 			instance = new UnityEngine.RaycastHit2D();
 			var output0 = instance.collider;
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit2D());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit2D());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit2D_distance()
@@ -458,9 +458,9 @@ namespace Ludiq.Generated.Aot
 			instance = new UnityEngine.RaycastHit2D();
 			var output0 = instance.distance;
 			instance.distance = default(float);
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit2D());
-			invoker.SetValue(new UnityEngine.RaycastHit2D(), default(float));
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit2D());
+			accessor.SetValue(new UnityEngine.RaycastHit2D(), default(float));
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit2D_fraction()
@@ -469,9 +469,9 @@ namespace Ludiq.Generated.Aot
 			instance = new UnityEngine.RaycastHit2D();
 			var output0 = instance.fraction;
 			instance.fraction = default(float);
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit2D());
-			invoker.SetValue(new UnityEngine.RaycastHit2D(), default(float));
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit2D());
+			accessor.SetValue(new UnityEngine.RaycastHit2D(), default(float));
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit2D_normal()
@@ -480,9 +480,9 @@ namespace Ludiq.Generated.Aot
 			instance = new UnityEngine.RaycastHit2D();
 			var output0 = instance.normal;
 			instance.normal = new UnityEngine.Vector2();
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit2D());
-			invoker.SetValue(new UnityEngine.RaycastHit2D(), new UnityEngine.Vector2());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit2D());
+			accessor.SetValue(new UnityEngine.RaycastHit2D(), new UnityEngine.Vector2());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit2D_op_Implicit()
@@ -503,9 +503,9 @@ namespace Ludiq.Generated.Aot
 			instance = new UnityEngine.RaycastHit2D();
 			var output0 = instance.point;
 			instance.point = new UnityEngine.Vector2();
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit2D());
-			invoker.SetValue(new UnityEngine.RaycastHit2D(), new UnityEngine.Vector2());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit2D());
+			accessor.SetValue(new UnityEngine.RaycastHit2D(), new UnityEngine.Vector2());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit2D_rigidbody()
@@ -513,8 +513,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.RaycastHit2D instance;
 			instance = new UnityEngine.RaycastHit2D();
 			var output0 = instance.rigidbody;
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit2D());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit2D());
 		}
 		[Preserve]
 		public static void UnityEngine_RaycastHit2D_transform()
@@ -522,8 +522,8 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.RaycastHit2D instance;
 			instance = new UnityEngine.RaycastHit2D();
 			var output0 = instance.transform;
-			var invoker = new ReflectionPropertyAccessor(null);
-			invoker.GetValue(new UnityEngine.RaycastHit2D());
+			var accessor = new ReflectionPropertyAccessor(null);
+			accessor.GetValue(new UnityEngine.RaycastHit2D());
 		}
 		[Preserve]
 		public static void UnityEngine_Rect_op_Equality()
@@ -559,11 +559,11 @@ namespace Ludiq.Generated.Aot
 			// The instance accessor's type arguments are the declaring target type and the
 			// property type. Changing either one keeps a different instantiation from the one a
 			// graph looks up.
-			var invoker = new InstancePropertyAccessor<UnityEngine.RectTransform, UnityEngine.Vector3>(null);
+			var accessor = new InstancePropertyAccessor<UnityEngine.RectTransform, UnityEngine.Vector3>(null);
 			// Null targets are passed only so the GetValue and SetValue references are compiled
 			// for this instantiation.
-			invoker.GetValue(null);
-			invoker.SetValue(null, new UnityEngine.Vector3());
+			accessor.GetValue(null);
+			accessor.SetValue(null, new UnityEngine.Vector3());
 		}
 		[Preserve]
 		public static void UnityEngine_RectTransform_op_Equality()
